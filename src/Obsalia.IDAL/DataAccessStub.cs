@@ -1,0 +1,8 @@
+namespace Obsalia.IDAL
+{
+    public class DataAccessStub
+    {
+        public DataAccessStub()
+        { }
+    }
+}
