@@ -1,0 +1,8 @@
+namespace Obsalia.Model
+{
+    public class M_SiteAd
+    {
+        public M_SiteAd()
+        { }
+    }
+}

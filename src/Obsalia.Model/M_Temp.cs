@@ -1,0 +1,8 @@
+namespace Obsalia.Model
+{
+    public class M_Temp
+    {
+        public M_Temp()
+        { }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Obsalia.Model
+{
+    public class M_Yao_gamekaifu
+    {
+        public M_Yao_gamekaifu()
+        { }
+    }
+}
